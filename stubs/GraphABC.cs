@@ -42,12 +42,13 @@ namespace GraphABC
 			Run(() =>
 			{
 				int old = Picture.GetPixel(x, y).ToArgb();
+				Rectangle bounds = new Rectangle(Point.Empty, Picture.Size);
 				Stack<Point> todo = new Stack<Point>();
 				todo.Push(new Point(x, y));
 				while (old != color.ToArgb() && todo.Count > 0)
 				{
 					Point p = todo.Pop();
-					if (new Rectangle(Point.Empty, Picture.Size).Contains(p) && Picture.GetPixel(p.X, p.Y).ToArgb() == old)
+					if (bounds.Contains(p) && Picture.GetPixel(p.X, p.Y).ToArgb() == old)
 					{
 						Picture.SetPixel(p.X, p.Y, color);
 						todo.Push(new Point(p.X + 1, p.Y));
