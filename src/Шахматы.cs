@@ -10,17 +10,17 @@ namespace Шахматы
 	[ModuleMarker]
 	public class Шахматы
 	{
-		public static int BoardTop = (int)(0);
-		public static int width = (int)(0);
+		public static int BoardTop = 0;
+		public static int width = 0;
 		public static double shag = 0;
-		public static double OriginX = (int)(0);
-		public static bool Initialized = (bool)(false);
+		public static double OriginX = 0;
+		public static bool Initialized = false;
 		public static void zakrash(double x, int y, int col)
 		{
-			if (col == (int)(1))
-				x = shag / (int)(2);
+			if (col == 1)
+				x = shag / 2;
 			if (col == 2)
-				x = shag / (int)(2) + shag;
+				x = shag / 2 + shag;
 			int g = (int)(0);
 			int h = (int)(3);
 			if (!(g > h))
@@ -38,7 +38,7 @@ namespace Шахматы
 		public static void DrawBoard()
 		{
 			GraphABC.GraphABC.SetWindowTitle("Шахматы");
-			width = (int)(600);
+			width = 600;
 			GraphABC.GraphABC.SetWindowSize(width,width);
 			shag = width / 8.0;
 			int g = (int)(0);
@@ -66,15 +66,15 @@ namespace Шахматы
 					    i = i + 1;
 				}
 			}
-			BoardTop = (int)(25);
+			BoardTop = 25;
 			int k = (int)(1);
 			int l = (int)(4);
 			if (!(k > l))
 			{
 				while (true)
 				{
-					zakrash(OriginX,BoardTop,(int)(1));
-					zakrash(OriginX,PABCSystem.PABCSystem.Round(BoardTop + shag),(int)(2));
+					zakrash(OriginX,BoardTop,1);
+					zakrash(OriginX,PABCSystem.PABCSystem.Round(BoardTop + shag),2);
 					BoardTop = PABCSystem.PABCSystem.Round(BoardTop + shag * 2);
 					if (k >= l)
 						break;
