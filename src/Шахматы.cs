@@ -10,7 +10,7 @@ namespace Шахматы
 	[ModuleMarker]
 	public class Шахматы
 	{
-		public static int BoardTop = 0;
+		public static int RowY = 0;
 		public static int width = 0;
 		public static double shag = 0;
 		public static double OriginX = 0;
@@ -66,16 +66,16 @@ namespace Шахматы
 					    i = i + 1;
 				}
 			}
-			BoardTop = 25;
+			RowY = 25;
 			int k = (int)(1);
 			int l = (int)(4);
 			if (!(k > l))
 			{
 				while (true)
 				{
-					zakrash(OriginX,BoardTop,1);
-					zakrash(OriginX,PABCSystem.PABCSystem.Round(BoardTop + shag),2);
-					BoardTop = PABCSystem.PABCSystem.Round(BoardTop + shag * 2);
+					zakrash(OriginX,RowY,1);
+					zakrash(OriginX,PABCSystem.PABCSystem.Round(RowY + shag),2);
+					RowY = PABCSystem.PABCSystem.Round(RowY + shag * 2);
 					if (k >= l)
 						break;
 					    k = k + 1;
